@@ -27,9 +27,7 @@ using System.Web.UI.HtmlControls;
 
 
 
-using Ramco.VW.RT.Web.Core.Interfaces;
 
-using Ramco.VW.RT.Web.Core.Exceptions;
 
 using Ramco.VW.RT.Web.Core;
 
