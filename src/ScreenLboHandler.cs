@@ -32,8 +32,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl oControl = null;
-                                return oControl;
+                return null;
             }
             catch (Exception e)
             {

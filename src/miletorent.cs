@@ -19,8 +19,7 @@ namespace UiProfile.Ilbo
 
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -39,8 +38,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception exx)
             {
@@ -75,8 +73,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IGlobalVariable val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -189,8 +186,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -556,8 +552,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -569,8 +564,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -582,8 +576,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -595,8 +588,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -608,8 +600,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -621,8 +612,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -634,8 +624,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception exx)
             {
@@ -647,8 +636,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception exx)
             {
@@ -660,8 +648,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception exx)
             {
@@ -673,8 +660,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception exx)
             {
@@ -689,8 +675,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -702,8 +687,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sOutput = "";
-                return sOutput;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -853,8 +837,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IGlobalVariable val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -866,8 +849,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                IGlobalVariable val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1659,8 +1641,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1672,8 +1653,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1685,8 +1665,7 @@ namespace UiProfile.Ilbo
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {

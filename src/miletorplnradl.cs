@@ -77,9 +77,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -114,9 +112,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string Ret_Val = "";
-
-                return Ret_Val;
+                return "";
 
             }
 
@@ -198,9 +194,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IGlobalVariable _IGlobalVariable = null;
-
-                return _IGlobalVariable;
+                return null;
 
             }
 
@@ -233,9 +227,7 @@ namespace UiProfile.Ilbo
             {
 
                 // True lets the task continue for any control and event.
-                bool Ret_Val = true;
-
-                return Ret_Val;
+                return true;
 
             }
 
@@ -264,9 +256,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long Ret_Val = 1;
-
-                return Ret_Val;
+                return 1;
 
             }
 
@@ -452,9 +442,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string Ret_Val = "";
-
-                return Ret_Val;
+                return "";
 
             }
 
@@ -511,9 +499,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object Ret_Val = true;
-
-                return Ret_Val;
+                return true;
 
             }
 
@@ -545,9 +531,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_Start = true;
-
-                return Constructor_Start;
+                return true;
 
             }
 
@@ -573,9 +557,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_Start = true;
-
-                return Constructor_Start;
+                return true;
 
             }
 
@@ -599,9 +581,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_After_AddViewInfo = true;
-
-                return Constructor_After_AddViewInfo;
+                return true;
 
             }
 
@@ -625,9 +605,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_After_AddViewInfo = true;
-
-                return Constructor_After_AddViewInfo;
+                return true;
 
             }
 
@@ -651,9 +629,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_After_InitializeControls = true;
-
-                return Constructor_After_InitializeControls;
+                return true;
 
             }
 
@@ -677,9 +653,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_After_InitializeControls = true;
-
-                return Constructor_After_InitializeControls;
+                return true;
 
             }
 
@@ -703,9 +677,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_End = true;
-
-                return Constructor_End;
+                return true;
 
             }
 
@@ -729,9 +701,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool Constructor_End = true;
-
-                return Constructor_End;
+                return true;
 
             }
 
@@ -1245,9 +1215,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1273,9 +1241,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1301,9 +1267,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1329,9 +1293,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1357,9 +1319,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1385,9 +1345,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IControl _IControl = null;
-
-                return _IControl;
+                return null;
 
             }
 
@@ -1416,9 +1374,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_Start = "";
-
-                return GetDataItem_Start;
+                return "";
 
             }
 
@@ -1444,9 +1400,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_Start = "";
-
-                return GetDataItem_Start;
+                return "";
 
             }
 
@@ -1472,9 +1426,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_End = "";
-
-                return GetDataItem_End;
+                return "";
 
             }
 
@@ -1500,9 +1452,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_End = "";
-
-                return GetDataItem_End;
+                return "";
 
             }
 
@@ -1528,9 +1478,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_ErrHdlr = "";
-
-                return GetDataItem_ErrHdlr;
+                return "";
 
             }
 
@@ -1556,9 +1504,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDataItem_ErrHdlr = "";
-
-                return GetDataItem_ErrHdlr;
+                return "";
 
             }
 
@@ -1587,9 +1533,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_Start = 1;
-
-                return GetDataItemInstances_Start;
+                return 1;
 
             }
 
@@ -1615,9 +1559,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_Start = 1;
-
-                return GetDataItemInstances_Start;
+                return 1;
 
             }
 
@@ -1643,9 +1585,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_End = 1;
-
-                return GetDataItemInstances_End;
+                return 1;
 
             }
 
@@ -1671,9 +1611,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_End = 1;
-
-                return GetDataItemInstances_End;
+                return 1;
 
             }
 
@@ -1699,9 +1637,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_ErrHdlr = 1;
-
-                return GetDataItemInstances_ErrHdlr;
+                return 1;
 
             }
 
@@ -1727,9 +1663,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                long GetDataItemInstances_ErrHdlr = 1;
-
-                return GetDataItemInstances_ErrHdlr;
+                return 1;
 
             }
 
@@ -1899,9 +1833,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IGlobalVariable _IGlobalVariable = null;
-
-                return _IGlobalVariable;
+                return null;
 
             }
 
@@ -1927,9 +1859,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                IGlobalVariable _IGlobalVariable = null;
-
-                return _IGlobalVariable;
+                return null;
 
             }
 
@@ -1964,9 +1894,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_Start = true;
-
-                return PerformTask_Start;
+                return true;
 
             }
 
@@ -1994,9 +1922,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_Start = true;
-
-                return PerformTask_Start;
+                return true;
 
             }
 
@@ -2028,9 +1954,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_After_Context = true;
-
-                return PerformTask_After_Context;
+                return true;
 
             }
 
@@ -2058,9 +1982,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_After_Context = true;
-
-                return PerformTask_After_Context;
+                return true;
 
             }
 
@@ -2088,9 +2010,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_Before_ExecuteService = true;
-
-                return PerformTask_Before_ExecuteService;
+                return true;
 
             }
 
@@ -2118,9 +2038,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_Before_ExecuteService = true;
-
-                return PerformTask_Before_ExecuteService;
+                return true;
 
             }
 
@@ -2152,9 +2070,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_After_ExecuteService = true;
-
-                return PerformTask_After_ExecuteService;
+                return true;
 
             }
 
@@ -2182,9 +2098,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_After_ExecuteService = true;
-
-                return PerformTask_After_ExecuteService;
+                return true;
 
             }
 
@@ -2212,9 +2126,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_End = true;
-
-                return PerformTask_End;
+                return true;
 
             }
 
@@ -2242,9 +2154,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_End = true;
-
-                return PerformTask_End;
+                return true;
 
             }
 
@@ -2275,9 +2185,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_ErrHdlr = true;
-
-                return PerformTask_ErrHdlr;
+                return true;
 
             }
 
@@ -2305,9 +2213,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool PerformTask_ErrHdlr = true;
-
-                return PerformTask_ErrHdlr;
+                return true;
 
             }
 
@@ -3150,9 +3056,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_Start = null;
-
-                return GetContextValue_Start;
+                return null;
 
             }
 
@@ -3178,9 +3082,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_Start = null;
-
-                return GetContextValue_Start;
+                return null;
 
             }
 
@@ -3206,9 +3108,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_End = null;
-
-                return GetContextValue_End;
+                return null;
 
             }
 
@@ -3234,9 +3134,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_End = null;
-
-                return GetContextValue_End;
+                return null;
 
             }
 
@@ -3262,9 +3160,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_ErrHdlr = null;
-
-                return GetContextValue_ErrHdlr;
+                return null;
 
             }
 
@@ -3290,9 +3186,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                object GetContextValue_ErrHdlr = null;
-
-                return GetContextValue_ErrHdlr;
+                return null;
 
             }
 
@@ -3685,9 +3579,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDisplayURL_Start = "";
-
-                return GetDisplayURL_Start;
+                return "";
 
             }
 
@@ -3713,9 +3605,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDisplayURL_End = "";
-
-                return GetDisplayURL_End;
+                return "";
 
             }
 
@@ -3741,9 +3631,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                string GetDisplayURL_ErrHdlr = "";
-
-                return GetDisplayURL_ErrHdlr;
+                return "";
 
             }
 
@@ -3773,9 +3661,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool ExecuteService_Start = true;
-
-                return ExecuteService_Start;
+                return true;
 
             }
 
@@ -3801,9 +3687,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool ExecuteService_End = true;
-
-                return ExecuteService_End;
+                return true;
 
             }
 
@@ -3832,9 +3716,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                bool ExecuteService_ErrHdlr = true;
-
-                return ExecuteService_ErrHdlr;
+                return true;
 
             }
 
