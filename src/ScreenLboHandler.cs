@@ -2136,13 +2136,13 @@ namespace UiProfile.Ilbo
                 // A missing "SessionManager" entry casts to null. The next call then fails inside
                 // the try, so the message is lost without any sign.
                 ISessionManager ISManager = (ISessionManager)context.Session["SessionManager"];
-                IMessage ILastMessage = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Passes the error code, the exception text and the method label in that order,
                 // with an empty fourth argument and "5" as the fifth. Every message from this
                 // class uses these same last two values. For example, a failing GetDataItem("L1",
                 // "name", 2) is recorded under code ILBO0005 with the label ep_ui_prf :
                 // GetDataItem(sLinkID = "L1", sDataItemName = "name", nInstance = 2).
-                ILastMessage.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
             }
             catch (Exception e)
             { }

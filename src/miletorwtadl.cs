@@ -1904,12 +1904,12 @@ namespace UiProfile.Ilbo
 	   // The session manager is looked up by this exact key. Renaming the key means the lookup
 	   // returns null, the next line throws, and that failure is swallowed, so messages disappear
 	   // without any visible error.
-	   ISessionManager IS = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-           IMessage iMessage = IS.GetMessageObject();
+	   ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+           IMessage IMsg = ISManager.GetMessageObject();
            // Arguments go in the order error number, message text, method description, an empty
            // string, then "5". The caller's sMethod string becomes the third argument, not the
            // first.
-           iMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty,"5");
+           IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty,"5");
            }
 	   catch (Exception)
 	   {
