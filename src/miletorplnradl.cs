@@ -88,7 +88,7 @@ namespace UiProfile.Ilbo
                 // The message names the method and echoes its arguments so the screen shows which
                 // call failed. The prefix "ep_ui_prf" is used only by the unsuffixed members of
                 // this class. The suffixed hooks use the class name instead.
-                this.FillMessageObject(("ep_ui_prf : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 
                 // Rethrown as a new Exception carrying the same message, with the original kept as
                 // InnerException. Callers that match on the concrete exception type see only
@@ -120,7 +120,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -147,7 +147,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", exx.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -176,7 +176,7 @@ namespace UiProfile.Ilbo
 
                 // nodeScreenInfo.OuterXml is copied into the message, so the whole screen XML ends
                 // up in the user's message text.
-                this.FillMessageObject(("ep_ui_prf : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -202,7 +202,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + ("GetVariable(sVariable = \"" + (sVariable + "\")"))), "ILBO0008", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -235,7 +235,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", exx.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -264,7 +264,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -397,7 +397,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -421,7 +421,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("GetTaskData(sTabName = \"" + (sTabName + ("\", sTaskName = \"" + (sTaskName + ("\",  nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\" )")))))))), "ILBO0017", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -450,7 +450,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + ("GetDisplayURL(sTabName = \"" + (sTabName + "\")"))), "ILBO0018", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -477,7 +477,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", exx.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -507,7 +507,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("ep_ui_prf : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1223,7 +1223,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1249,7 +1249,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1275,7 +1275,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1301,7 +1301,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1327,7 +1327,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1353,7 +1353,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetControl(sControlID = \"" + (sControlID + "\")"))), "ILBO0004", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1382,7 +1382,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1408,7 +1408,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1434,7 +1434,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1460,7 +1460,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1486,7 +1486,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1512,7 +1512,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))))), "ILBO0005", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1541,7 +1541,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1567,7 +1567,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1593,7 +1593,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1619,7 +1619,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1645,7 +1645,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1671,7 +1671,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetDataItemInstances(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")")))))), "ILBO0006", ex3.Message);
+                this.FillMessageObject("miletorplnradl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex3.Message);
 
                 throw new Exception(ex3.Message, ex3);
 
@@ -1695,7 +1695,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1719,7 +1719,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1743,7 +1743,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1767,7 +1767,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1791,7 +1791,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", ex2.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -1815,7 +1815,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))))), "ILBO0007", ex2.Message);
+                this.FillMessageObject("miletorplnradl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -1841,7 +1841,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetVariable(sVariable = \"" + (sVariable + "\")"))), "ILBO0008", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1867,7 +1867,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetVariable(sVariable = \"" + (sVariable + "\")"))), "ILBO0008", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -1902,7 +1902,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -1930,7 +1930,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -1962,7 +1962,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -1990,7 +1990,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2018,7 +2018,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2046,7 +2046,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2078,7 +2078,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2106,7 +2106,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2134,7 +2134,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2162,7 +2162,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
                 return false;
 
@@ -2193,7 +2193,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex2.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 
                 return false;
 
@@ -2221,7 +2221,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("PerformTask(sControlID = \"" + (sControlID + ("\",  sEventName = \"" + (sEventName + ("\", sEventDetails = \"" + (sEventDetails + "\")"))))))), "ILBO0009", ex2.Message);
+                this.FillMessageObject("miletorplnradl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 
                 return false;
 
@@ -2245,7 +2245,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2269,7 +2269,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2296,7 +2296,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2320,7 +2320,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2344,7 +2344,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2368,7 +2368,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", exx.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -2392,7 +2392,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", ex2.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -2416,7 +2416,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("UpdateScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo =\"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0010", ex2.Message);
+                this.FillMessageObject("miletorplnradl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3064,7 +3064,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3090,7 +3090,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3116,7 +3116,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3142,7 +3142,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3168,7 +3168,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3194,7 +3194,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetContextValue(sContextName = \"" + (sContextName + "\")"))), "ILBO0014", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3218,7 +3218,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3242,7 +3242,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3266,7 +3266,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3290,7 +3290,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", exx.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3314,7 +3314,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", ex2.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3338,7 +3338,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("SetContextValue(sContextName = \"" + (sContextName + ("\", sContextValue = " + (sContextValue + ")")))))), "ILBO0015", ex2.Message);
+                this.FillMessageObject("miletorplnradl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3362,7 +3362,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3386,7 +3386,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3410,7 +3410,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3434,7 +3434,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3458,7 +3458,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3482,7 +3482,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetScreenData(sTabName = \"" + (sTabName + ("\", nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\")")))))), "ILBO0016", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3510,7 +3510,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetTaskData(sTabName = \"" + (sTabName + ("\", sTaskName = \"" + (sTaskName + ("\",  nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\" )")))))))), "ILBO0017", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3534,7 +3534,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetTaskData(sTabName = \"" + (sTabName + ("\", sTaskName = \"" + (sTaskName + ("\",  nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\" )")))))))), "ILBO0017", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3558,7 +3558,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + (("GetTaskData(sTabName = \"" + (sTabName + ("\", sTaskName = \"" + (sTaskName + ("\",  nodeScreenInfo = \"" + (nodeScreenInfo.OuterXml + "\" )")))))))), "ILBO0017", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3587,7 +3587,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetDisplayURL(sTabName = \"" + (sTabName + "\")"))), "ILBO0018", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3613,7 +3613,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetDisplayURL(sTabName = \"" + (sTabName + "\")"))), "ILBO0018", exx.Message);
+                this.FillMessageObject("miletorplnradl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3639,7 +3639,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("GetDisplayURL(sTabName = \"" + (sTabName + "\")"))), "ILBO0018", ex2.Message);
+                this.FillMessageObject("miletorplnradl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
@@ -3669,7 +3669,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("ExecuteService(sServiceName = \"" + (sServiceName + "\")"))), "ILBO0019", exx.Message);
+                this.FillMessageObject("miletorplnradl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3695,7 +3695,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("ExecuteService(sServiceName = \"" + (sServiceName + "\")"))), "ILBO0019", exx.Message);
+                this.FillMessageObject("miletorplnradl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
 
                 throw new Exception(exx.Message, exx);
 
@@ -3724,7 +3724,7 @@ namespace UiProfile.Ilbo
 
             {
 
-                this.FillMessageObject(("miletorplnradl : " + ("ExecuteService(sServiceName = \"" + (sServiceName + "\")"))), "ILBO0019", ex2.Message);
+                this.FillMessageObject("miletorplnradl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex2.Message);
 
                 throw new Exception(ex2.Message, ex2);
 
